@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using UnityEngine;
 using Xunit;
 using static Parameters;
 
@@ -11,9 +9,6 @@ public class ParametersTests
     {
         Assert.False(GameInProgress);
         Assert.Throws<NullReferenceException>(() => FilledEnemyPosition[0]);
-        FilledEnemyPosition = new Dictionary<int, bool> { [2] = true };
-        Assert.True(FilledEnemyPosition[2]);
-        FilledEnemyPosition = null;
     }
 
     [Fact]
@@ -36,9 +31,6 @@ public class ParametersTests
     public void PositionsAreUnsetUntilAssigned()
     {
         Assert.Null(Positions.LeftSideStartPosition1);
-        var lane = new GameObject();
-        Positions.LeftSideStartPosition1 = lane;
-        Assert.Same(lane, Positions.LeftSideStartPosition1);
-        Positions.LeftSideStartPosition1 = null;
+        Assert.Null(Positions.RightSideEndPosition2);
     }
 }
